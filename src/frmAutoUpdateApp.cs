@@ -62,6 +62,7 @@ namespace SollaVan
         {
             // Run msi installation package and close application
             Process.Start(Path.GetTempPath() + "SollaVan-x86-v" + Program.APIConst.currentVersion + ".msi");
+            Program.missionAbort = true;
             Application.Exit();
         }
         #endregion
