@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
@@ -83,6 +84,7 @@ namespace SollaVan.Tests
         /// <summary>Program.Settings loaded from a settings file made by Settings.CreateDefault, as after the first-time setup.</summary>
         public static void UseSettings(string home = Home1)
         {
+            SetData(data => { });
             File.Delete(SettingsFile);
             Directory.CreateDirectory(Path.GetDirectoryName(SettingsFile));
             Program.settingsfile = SettingsFile;
@@ -102,14 +104,25 @@ namespace SollaVan.Tests
     {
         private static readonly FieldInfo messageText = typeof(Form).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm")?.GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
 
-        /// <summary>Runs the body on a thread of its own, as the program's UI thread.</summary>
+        // Mono's Windows Forms serve one UI thread in a process, so every test's windows live on this one
+        private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+
+        static Ui()
+        {
+            var thread = new Thread(() => { foreach (Action action in work.GetConsumingEnumerable()) action(); }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
+
+        /// <summary>Runs the body on the UI thread, as the program does.</summary>
         public static void Run(Action body)
         {
             Exception error = null;
-            var thread = new Thread(() => { try { body(); } catch (Exception e) { error = e; } });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
+            using (var done = new ManualResetEventSlim())
+            {
+                work.Add(() => { try { body(); } catch (Exception e) { error = e; } finally { done.Set(); } });
+                done.Wait();
+            }
             if (error != null)
             {
                 throw new Exception(error.Message, error);
