@@ -39,7 +39,7 @@ namespace SollaVan
             this.lblWindowTitle.Location = new System.Drawing.Point(-1, -1);
             this.lblWindowTitle.Name = "lblWindowTitle";
             this.lblWindowTitle.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
-            this.lblWindowTitle.Size = new System.Drawing.Size(252, 30);
+            this.lblWindowTitle.Size = new System.Drawing.Size(212, 30);
             this.lblWindowTitle.Text = "SollaVan";
             this.lblWindowTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblWindowTitle.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblWindowTitle_MouseDown);
@@ -56,7 +56,7 @@ namespace SollaVan
             this.btnSettings.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnSettings.Font = new System.Drawing.Font("Segoe MDL2 Assets", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.btnSettings.ForeColor = System.Drawing.Color.White;
-            this.btnSettings.Location = new System.Drawing.Point(251, -1);
+            this.btnSettings.Location = new System.Drawing.Point(211, -1);
             this.btnSettings.Margin = new System.Windows.Forms.Padding(0, 3, 0, 3);
             this.btnSettings.Name = "btnSettings";
             this.btnSettings.Size = new System.Drawing.Size(45, 30);
@@ -76,7 +76,7 @@ namespace SollaVan
             this.btnExitApplication.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnExitApplication.Font = new System.Drawing.Font("Segoe MDL2 Assets", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.btnExitApplication.ForeColor = System.Drawing.Color.White;
-            this.btnExitApplication.Location = new System.Drawing.Point(296, -1);
+            this.btnExitApplication.Location = new System.Drawing.Point(256, -1);
             this.btnExitApplication.Margin = new System.Windows.Forms.Padding(0, 3, 0, 3);
             this.btnExitApplication.Name = "btnExitApplication";
             this.btnExitApplication.Size = new System.Drawing.Size(45, 30);
@@ -91,7 +91,7 @@ namespace SollaVan
             this.lblAddress.ForeColor = System.Drawing.Color.White;
             this.lblAddress.Location = new System.Drawing.Point(10, 40);
             this.lblAddress.Name = "lblAddress";
-            this.lblAddress.Size = new System.Drawing.Size(320, 19);
+            this.lblAddress.Size = new System.Drawing.Size(280, 19);
             this.lblAddress.Text = "N/A";
             this.lblAddress.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -101,7 +101,7 @@ namespace SollaVan
             this.lblPriceInfo.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224);
             this.lblPriceInfo.Location = new System.Drawing.Point(10, 70);
             this.lblPriceInfo.Name = "lblPriceInfo";
-            this.lblPriceInfo.Size = new System.Drawing.Size(120, 19);
+            this.lblPriceInfo.Size = new System.Drawing.Size(110, 19);
             this.lblPriceInfo.Text = "Pris nå:";
             this.lblPriceInfo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -109,9 +109,9 @@ namespace SollaVan
             // 
             this.lblPrice.Font = new System.Drawing.Font("Segoe UI", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.lblPrice.ForeColor = System.Drawing.Color.White;
-            this.lblPrice.Location = new System.Drawing.Point(130, 70);
+            this.lblPrice.Location = new System.Drawing.Point(120, 70);
             this.lblPrice.Name = "lblPrice";
-            this.lblPrice.Size = new System.Drawing.Size(200, 19);
+            this.lblPrice.Size = new System.Drawing.Size(170, 19);
             this.lblPrice.Text = "N/A";
             this.lblPrice.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -121,7 +121,7 @@ namespace SollaVan
             this.lblConsumptionInfo.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224);
             this.lblConsumptionInfo.Location = new System.Drawing.Point(10, 95);
             this.lblConsumptionInfo.Name = "lblConsumptionInfo";
-            this.lblConsumptionInfo.Size = new System.Drawing.Size(120, 19);
+            this.lblConsumptionInfo.Size = new System.Drawing.Size(110, 19);
             this.lblConsumptionInfo.Text = "Forbruk 24 t:";
             this.lblConsumptionInfo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -129,9 +129,9 @@ namespace SollaVan
             // 
             this.lblConsumption.Font = new System.Drawing.Font("Segoe UI", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.lblConsumption.ForeColor = System.Drawing.Color.White;
-            this.lblConsumption.Location = new System.Drawing.Point(130, 95);
+            this.lblConsumption.Location = new System.Drawing.Point(120, 95);
             this.lblConsumption.Name = "lblConsumption";
-            this.lblConsumption.Size = new System.Drawing.Size(200, 19);
+            this.lblConsumption.Size = new System.Drawing.Size(170, 19);
             this.lblConsumption.Text = "N/A";
             this.lblConsumption.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -141,7 +141,7 @@ namespace SollaVan
             this.lblCostInfo.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224);
             this.lblCostInfo.Location = new System.Drawing.Point(10, 120);
             this.lblCostInfo.Name = "lblCostInfo";
-            this.lblCostInfo.Size = new System.Drawing.Size(120, 19);
+            this.lblCostInfo.Size = new System.Drawing.Size(110, 19);
             this.lblCostInfo.Text = "Kostnad 24 t:";
             this.lblCostInfo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -149,9 +149,9 @@ namespace SollaVan
             // 
             this.lblCost.Font = new System.Drawing.Font("Segoe UI", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.lblCost.ForeColor = System.Drawing.Color.White;
-            this.lblCost.Location = new System.Drawing.Point(130, 120);
+            this.lblCost.Location = new System.Drawing.Point(120, 120);
             this.lblCost.Name = "lblCost";
-            this.lblCost.Size = new System.Drawing.Size(200, 19);
+            this.lblCost.Size = new System.Drawing.Size(170, 19);
             this.lblCost.Text = "N/A";
             this.lblCost.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -165,7 +165,7 @@ namespace SollaVan
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
-            this.ClientSize = new System.Drawing.Size(340, 150);
+            this.ClientSize = new System.Drawing.Size(300, 150);
             this.Controls.Add(this.lblCost);
             this.Controls.Add(this.lblCostInfo);
             this.Controls.Add(this.lblConsumption);
