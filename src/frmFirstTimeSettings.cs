@@ -92,7 +92,7 @@ namespace SollaVan
                         cboSelectAddress.Sorted = false;
                         foreach (var home in tibberFetchHomes)
                         {
-                            cboSelectAddress.Items.Add("[" + home.Address.Country + "] " + home.Address.Address1 + ", " + home.Address.PostalCode.ToString() + " " + home.Address.City);
+                            cboSelectAddress.Items.Add(home.Address.ToString());
                             tibHomes.Add(home.Id);
                         }
                         // The first home is preselected, so Register never reads SelectedIndex -1.

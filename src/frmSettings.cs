@@ -31,7 +31,7 @@ namespace SollaVan
             
             foreach (TibberHomes.Homes t in tibberProcedures.FetchHomesList(Program.Settings.m_AuthKey))
             {
-                cboSelectAddress.Items.Add("[" + t.Address.Country + "] " + t.Address.Address1 + ", " + t.Address.PostalCode.ToString() + " " + t.Address.City);
+                cboSelectAddress.Items.Add(t.Address.ToString());
                 tibHomesIdList.Add(t.Id);
             }
             
