@@ -14,7 +14,7 @@ namespace SollaVan
         public decimal cost { get; set; }
         [JsonProperty("unitPrice")]
         public decimal unitPrice { get; set; }
-        [JsonProperty("unitPriceVAR")]
+        [JsonProperty("unitPriceVAT")]
         public decimal unitPriceVAT { get; set; }
         [JsonProperty("consumption")]
         public decimal consumption { get; set; }

@@ -1,4 +1,5 @@
 using System.Reflection;
+using Newtonsoft.Json;
 using System.Windows.Forms;
 using Xunit;
 
@@ -30,6 +31,11 @@ namespace SollaVan.Tests
                     Assert.Equal(3.75.ToString("0.00") + " kr", window.Find<Label>("lblCost").Text);
                 }
             });
+
+            // A consumption node keeps its VAT under the API's name both ways
+            var node = JsonConvert.DeserializeObject<TibberConsumptionNodes>("{\"unitPrice\": 1.2, \"unitPriceVAT\": 0.24}");
+            Assert.Equal(0.24m, node.unitPriceVAT);
+            Assert.Contains("\"unitPriceVAT\":0.24", JsonConvert.SerializeObject(node));
         }
 
         [Fact]
