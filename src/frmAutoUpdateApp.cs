@@ -52,6 +52,14 @@ namespace SollaVan
 
         private void wClient_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            // A failed or cancelled download leaves Ok off, so no missing or partial installer is run
+            if (e.Error != null || e.Cancelled)
+            {
+                lblUpdateInfo.Text = "Nedlasting av oppdatering feilet!";
+                btnExitApplication.Enabled = true;
+                return;
+            }
+
             // Update label and enable Ok button after completd download
             lblUpdateInfo.Text = "Nedlasting av oppdatering komplett! Trykk på OK for å installere oppdateringen";
             btnDoUpdate.Enabled = true;

@@ -41,7 +41,7 @@ namespace SollaVan.Tests
         }
 
         [Fact]
-        public void UpdateWindow_DownloadsTheInstaller_AndThenEnablesOk()
+        public void UpdateWindow_DownloadsTheInstaller_AndThenEnablesOk_ButNotAfterAFailedDownload()
         {
             TestEnvironment.UseSettings();
             Program.APIConst = new APIConstants();
@@ -63,6 +63,19 @@ namespace SollaVan.Tests
 
             Assert.Equal(File.ReadAllBytes(Path.Combine(TestEnvironment.Folder, "installer-placeholder.msi")), File.ReadAllBytes(installer));
             File.Delete(installer);
+
+            // The server no longer has the installer that the version API named
+            TestEnvironment.SetData(data => data["constants"]["installUrl"] = "http://localhost:8765/download/withdrawn.msi");
+            Ui.Run(() =>
+            {
+                using (var window = new frmAutoUpdateApp())
+                {
+                    window.Show();
+                    Ui.PumpUntil(() => window.Find<Button>("btnExitApplication").Enabled);
+                    Assert.Equal("Nedlasting av oppdatering feilet!", window.Find<Label>("lblUpdateInfo").Text);
+                    Assert.False(window.Find<Button>("btnDoUpdate").Enabled);
+                }
+            });
         }
     }
 }
