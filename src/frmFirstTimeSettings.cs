@@ -52,6 +52,8 @@ namespace SollaVan
 
         private void btnFetchAPIInformation_Click(object sender, EventArgs e)
         {
+            // Register is on only while the keys of the latest fetch have passed.
+            btnRegister.Enabled = false;
             if (txtLicenseKey.Text == "" || txtTibberApiKey.Text == "")
             {
                 MessageBox.Show("Du må fylle ut begge feltene før du henter informasjonen fra API og lisens informasjon!",
@@ -81,7 +83,7 @@ namespace SollaVan
                     picTibberApiKeyStatus.Image = Resources.CheckedImage;
 
                     TibberHomes.Homes[] tibberFetchHomes = tap.FetchHomesList(txtTibberApiKey.Text);
-                    if (tibberFetchHomes != null)
+                    if (tibberFetchHomes != null && tibberFetchHomes.Length > 0)
                     {
                         // Both lists are cleared together so that a second fetch cannot leave them
                         // out of step.

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace SollaVan.Tests
@@ -14,6 +15,7 @@ namespace SollaVan.Tests
         /// <summary>Shows the first-time window, as Program.Main does without a settings file, and runs the test on it.</summary>
         private static void WithWindow(Action<frmFirstTimeSettings> test)
         {
+            TestEnvironment.SetData(data => { });
             File.Delete(TestEnvironment.SettingsFile);
             Program.settingsfile = TestEnvironment.SettingsFile;
             Program.Settings = new Settings();
@@ -69,6 +71,21 @@ namespace SollaVan.Tests
             {
                 Assert.StartsWith("API nøkkelen du har tastet er ikke korrekt", Fetch(window, "unknown-key", LicenseKey));
                 Assert.False(window.Find<ComboBox>("cboSelectAddress").Enabled);
+            });
+        }
+
+        [Fact]
+        public void Fetch_ForAnAccountWithoutHomes_Warns_AndTurnsRegisterOff()
+        {
+            WithWindow(window =>
+            {
+                Fetch(window, TestEnvironment.TibberKey, LicenseKey);
+                // The stand-in refuses every licence: the test itself passes the check of that fetch
+                window.Find<Button>("btnRegister").Enabled = true;
+                TestEnvironment.SetData(data => data["accounts"]["no-homes-key"] = new JObject { ["name"] = "Ola Nordmann", ["login"] = "ola@example.com", ["homes"] = new JArray() });
+
+                Assert.Equal("Feilet henting av adresser", Fetch(window, "no-homes-key", LicenseKey));
+                Assert.False(window.Find<Button>("btnRegister").Enabled);
             });
         }
 
