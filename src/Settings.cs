@@ -121,6 +121,7 @@ namespace SollaVan
                         rkApp.DeleteValue("SollaVan");
                     }
                 }
+                rkApp.Close();
             } else
             {
                 return false;

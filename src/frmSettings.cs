@@ -155,6 +155,7 @@ namespace SollaVan
                     reg.DeleteValue("SollaVan");
                 }
             }
+            reg.Close();
 
             // Save and reload settings
             Program.Settings.Save();
